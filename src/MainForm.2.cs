@@ -292,7 +292,7 @@ namespace Active_Converter
             al_bools = new ArrayList();
 
             ppath = Path.GetFullPath(projectpath[5]);
-            string[] projectpath_array = ppath.Split('\\');
+            string[] projectpath_array = ppath.Split(Path.DirectorySeparatorChar);
             // The name is the second-to-last path segment. "C:\Sites\Shop\" splits to C:, Sites,
             // Shop and an empty piece, giving Shop. Without the trailing backslash it would give
             // Sites.

@@ -220,6 +220,7 @@ namespace Active_Converter
                 listView_files.ItemSelectionChanged += new ListViewItemSelectionChangedEventHandler(listView_files_ItemSelectionChanged);
                 listView_files.ItemMouseHover += new ListViewItemMouseHoverEventHandler(listView_files_ItemMouseHover);
                 listView_files.Resize += new EventHandler(listView_files_Resize);
+                listView_files.KeyDown += new KeyEventHandler(listView_files_KeyDown);
 
                 // Until another tab is selected, the shared list view sits on the first tab.
                 listView_files.Parent = tabControl_Content.TabPages[0];
@@ -340,6 +341,14 @@ namespace Active_Converter
                     textBox_ProjectProgramBefore.Text = project_info.Project_ProgramBefore;
                     textBox_ProjectProgramAfter.Text = project_info.Project_ProgramAfter;
 
+                    label_ProjectName.Text = project_info.ProjectName;
+                    label_ATHPProjectFile.Text = project_info.ATHP_ProjectFile;
+                    label_VWDProjectFile.Text = project_info.VWD_file;
+                    label_VWDProjectPath.Text = project_info.VWD_ProjectPath;
+                    label_ProjectOutputFolder.Text = project_info.Project_OutputFolder;
+                    label_ProjectProgramBefore.Text = project_info.Project_ProgramBefore;
+                    label_ProjectProgramAfter.Text = project_info.Project_ProgramAfter;
+
                     //clear files group box
                     textBox_FilesOutputFolder.Text = "";
                     textBox_FilesProgramAfter.Text = "";
@@ -451,18 +460,62 @@ namespace Active_Converter
 
         private void ContextMenuItem_EditFile_Click(object sender, EventArgs e)
         {
+            Globals.tab_info[] project_info_list_view = new Globals.tab_info[Globals.tab_linkedlist.Count];
+            Globals.tab_linkedlist.CopyTo(project_info_list_view, 0);
+
+            foreach (Globals.tab_info project_info in project_info_list_view)
+            {
+                if (project_info.Project_index_number == tabControl_Content.SelectedIndex)
+                {
+                    // The list position is the file index, as in listView_files_ItemMouseHover.
+                    foreach (ListViewItem item in listView_files.SelectedItems)
+                    {
+                        this.process_EditProject.StartInfo.FileName = project_info.Files_OpenedFiles[item.Index];
+                        this.process_EditProject.Start();
+                    }
+                }
+            }
         }
 
         private void checkedListBox_OpenedProjects_ItemCheck(object sender, ItemCheckEventArgs e)
         {
+            // The list entries and the tabs share one index.
+            Globals.tab_info[] project_info_list_view = new Globals.tab_info[Globals.tab_linkedlist.Count];
+            Globals.tab_linkedlist.CopyTo(project_info_list_view, 0);
+
+            foreach (Globals.tab_info project_info in project_info_list_view)
+            {
+                if (project_info.Project_index_number == e.Index)
+                {
+                    Globals.tab_info checked_info = project_info;
+                    checked_info.Project_Checked = (e.NewValue == CheckState.Checked);
+                    Tab_Manager_Replace(checked_info, project_info);
+                }
+            }
         }
 
         private void toolStripButton_EditProject_Click(object sender, EventArgs e)
         {
+            EditProject();
         }
 
         private void MainForm_Shown(object sender, EventArgs e)
         {
+            SettingsManager.InitSettings();
+            SettingsManager.LoadSettings();
+
+            // Filled as the other places fill it after saving the recent list.
+            int i = 0;
+            foreach (string recent_item in SettingsManager.RecentFiles)
+            {
+                if (recent_item != "")
+                {
+                    toolStripDropDownButton_RecentProjects.DropDownItems.Add(recent_item);
+                    toolStripDropDownButton_RecentProjects.DropDownItems[i].Name = "RecentFile" + i.ToString();
+                    toolStripDropDownButton_RecentProjects.DropDownItems[i].Click += new EventHandler(RecentFileMenuItemEvent_Click);
+                    i++;
+                }
+            }
         }
 
         private void toolStripButton_Refresh_Click(object sender, EventArgs e)
@@ -484,6 +537,7 @@ namespace Active_Converter
 
         private void RecentFileMenuItemEvent_Click(object sender, EventArgs e)
         {
+            OpenProjects(new string[] { ((ToolStripItem)sender).Text });
         }
 
         private void MainForm_ResizeBegin(object sender, EventArgs e)
@@ -530,11 +584,12 @@ namespace Active_Converter
 
         private void toolStripButtonCheckSelected_Click(object sender, EventArgs e)
         {
-           
+            CheckSelected();
         }
 
         private void toolStripButton_UncheckSelected_Click(object sender, EventArgs e)
         {
+            UncheckSelected();
         }
 
         private void toolStripButton_Contents_Click(object sender, EventArgs e)
@@ -551,13 +606,12 @@ namespace Active_Converter
 
         private void toolStripButton_VPW_Click(object sender, EventArgs e)
         {
-           
+            System.Diagnostics.Process.Start(Globals.Program_Info.program_website);
         }
 
         private void toolStripButton_VtF_Click(object sender, EventArgs e)
         {
-            
-
+            System.Diagnostics.Process.Start(Globals.Program_Info.forums);
         }
 
         private void toolStripButton_About_Click(object sender, EventArgs e)
@@ -641,8 +695,8 @@ namespace Active_Converter
 
         private void checkedListBox_OpenedProjects_MouseClick(object sender, MouseEventArgs e)
         {
-
-            
+            if (checkedListBox_OpenedProjects.SelectedIndex >= 0)
+                tabControl_Content.SelectedIndex = checkedListBox_OpenedProjects.SelectedIndex;
         }
 
         private void toolStripButton_NewProject_Click(object sender, EventArgs e)

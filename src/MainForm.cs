@@ -168,6 +168,7 @@ namespace Active_Converter
 					if(tabControl_Content.SelectedIndex == main_array_value.Project_index_number)
 					{
 						tabControl_Content.TabPages.RemoveAt(main_array_value.Project_index_number);
+						checkedListBox_OpenedProjects.Items.RemoveAt(main_array_value.Project_index_number);
 						Globals.tab_linkedlist.Remove(main_array_value);
 						
 						//select next target project
@@ -617,7 +618,7 @@ namespace Active_Converter
 			if(OpenProjectDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
 				Globals.project_opening_flag = true;
-				if(OpenProjectDialog.OpenFile()!=null)
+				if(System.IO.File.Exists(OpenProjectDialog.FileName))
 				{
 					System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 					string[] Filenames;
@@ -698,6 +699,7 @@ namespace Active_Converter
 								Globals.tab_info temp_tab = ProjectManager.LoadSettings(Filename_open);
 								Globals.tab_info vwd_temp_tab = Open_VWD_Projects(temp_tab.VWD_file);
 								NewTab(temp_tab.ProjectName);
+								checkedListBox_OpenedProjects.Items.Add(temp_tab.ProjectName, true);
 								
 								Globals.tab_info end_tab;
 								
@@ -744,6 +746,7 @@ namespace Active_Converter
 							Globals.tab_info temp_tab = ProjectManager.LoadSettings(Filename_open);
 							Globals.tab_info vwd_temp_tab = Open_VWD_Projects(temp_tab.VWD_file);
 							NewTab(temp_tab.ProjectName);
+							checkedListBox_OpenedProjects.Items.Add(temp_tab.ProjectName, true);
 							
 							Globals.tab_info end_tab;
 							
@@ -831,7 +834,7 @@ namespace Active_Converter
 					}
 					
 					//save to the recently used files array
-					SettingsManager.SaveSettings(OpenProjectDialog.InitialDirectory,null,null,Globals.RecentFiles);
+					SettingsManager.SaveSettings(System.IO.Path.GetDirectoryName(OpenProjectDialog.FileName),null,null,Globals.RecentFiles);
 					
 					
 					//refresh the "recent" buttons and items

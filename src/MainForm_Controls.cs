@@ -1038,6 +1038,26 @@ namespace Active_Converter {
 
 		
 
+		private void listView_files_KeyDown(object sender, KeyEventArgs e){
+
+			if(e.KeyCode == Keys.Delete){
+
+				DeleteFile();
+
+			}
+
+		}
+
+		/// <summary>
+		/// Setting SelectedIndex past the last tab raises Selected under .NET, which refills the
+		/// list of the shown tab, but only SelectedIndexChanged under Mono.
+		/// </summary>
+		private void tabControl_Content_SelectedIndexChanged(object sender, EventArgs e){
+
+			TabSelected();
+
+		}
+
 		private void listView_files_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e){
 		
 			if(e.IsSelected){

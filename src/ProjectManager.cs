@@ -80,8 +80,8 @@ namespace Active_Converter
 
 				tab.ProjectName = dv.Table.Rows[0][0].ToString();
 				tab.Project_OutputFolder = dv.Table.Rows[0][1].ToString();
-				tab.Project_ProgramAfter = dv.Table.Rows[0][2].ToString();
-				tab.Project_ProgramBefore = dv.Table.Rows[0][3].ToString();
+				tab.Project_ProgramBefore = dv.Table.Rows[0][2].ToString();
+				tab.Project_ProgramAfter = dv.Table.Rows[0][3].ToString();
 				tab.VWD_file = dv.Table.Rows[0][4].ToString();
 				tab.VWD_ProjectPath = null;
 				tab.Project_index_number = 0;
@@ -111,11 +111,11 @@ namespace Active_Converter
 					}
 					if (dv2.Table.Rows[id][3].ToString() != null)
 					{
-						After_Array.Add(dv2.Table.Rows[id][3].ToString());
+						Before_Array.Add(dv2.Table.Rows[id][3].ToString());
 					}
 					if (dv2.Table.Rows[id][4].ToString() != null)
 					{
-						Before_Array.Add(dv2.Table.Rows[id][4].ToString());
+						After_Array.Add(dv2.Table.Rows[id][4].ToString());
 					}
 				}
 
