@@ -16,7 +16,8 @@ namespace Active_Converter
         /// <summary>
         /// Removes the selected files from the current tab's project record and rebuilds its
         /// parallel per-file arrays without them. The walk assumes the selected items come in the
-        /// same order as Files_OpenedFiles and that each item's text equals its stored entry.
+        /// same order as Files_OpenedFiles and that each item's text is its stored entry with
+        /// VWD_ProjectPath shown as "..\", as TabSelected shows it.
         /// Example: files [a, b, c, d] with b and d selected: a is kept, b matches (temp_count 1),
         /// c is kept, d matches (temp_count 2), and the result is [a, c].
         /// </summary>
@@ -57,7 +58,7 @@ namespace Active_Converter
                             for (int i = 0; i <= project_info.Files_OpenedFiles.Length - 1; i++)
                             {
                                 //check if selected item matches the list item, if it doesnt add item
-                                if (listView_files.SelectedItems[temp_count].Text != project_info.Files_OpenedFiles[i])
+                                if (listView_files.SelectedItems[temp_count].Text != project_info.Files_OpenedFiles[i].Replace(project_info.VWD_ProjectPath, "..\\"))
                                 {
                                     Files_OpenedFiles.Add(project_info.Files_OpenedFiles[i]);
                                     Files_OpenedFilesChecked.Add(project_info.Files_Checked[i]);

@@ -38,7 +38,12 @@ namespace Active_Converter.Tests
             Globals.tab_linkedlist.Clear();
             MainForm form = new MainForm();
             form.Show();
-            Application.DoEvents();
+            // A window manager activates the new window after the last test's one closed.
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(30);
+            }
             return form;
         }
 
