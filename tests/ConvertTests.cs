@@ -59,7 +59,7 @@ namespace Active_Converter.Tests
                 };
                 MainForm form = Start();
                 NewProject(form, site.Sln, site.Project("shop"));
-                Get<TabControl>(form, "tabControl_Sidebar").SelectedTab = Get<TabPage>(form, "tabPage_Properties");
+                ShowProperties(form);
                 Browse<FolderDialog>(form, "button_ProjectOutputFolder", Path.GetDirectoryName(output));
                 Browse<ProgramDialog>(form, "button_ProjectProgramBefore", script("project-before"));
                 Browse<ProgramDialog>(form, "button_ProjectProgramAfter", script("project-after"));
@@ -99,7 +99,7 @@ namespace Active_Converter.Tests
                 Assert.Equal("Missing Output Folder - Error!", message);
                 Assert.Empty(Application.OpenForms.OfType<ConvertForm>());
 
-                Get<TabControl>(form, "tabControl_Sidebar").SelectedTab = Get<TabPage>(form, "tabPage_Properties");
+                ShowProperties(form);
                 Browse<FolderDialog>(form, "button_ProjectOutputFolder", Path.GetDirectoryName(one.Folder.TrimEnd('/')));
                 Get<CheckedListBox>(form, "checkedListBox_OpenedProjects").SetItemChecked(1, false);
                 Assert.Equal(new[] { "a.aspx Converted.", "(1/1) 100%" }, Convert(form));

@@ -85,7 +85,7 @@ namespace Active_Converter.Tests
                 MainForm form = Start();
                 Site site = new Site("shop", "a.aspx");
                 NewProject(form, site.Sln, site.Project("shop"));
-                Get<TabControl>(form, "tabControl_Sidebar").SelectedTab = Get<TabPage>(form, "tabPage_Properties");
+                ShowProperties(form);
                 Browse<ProgramDialog>(form, "button_ProjectProgramAfter", "/after");
                 string old = null;
                 OnDialog<ProgramDialog>(d => { old = Get<TextBox>(d, "textBox_Path").Text; Type(d, "textBox_Path", "/other"); Click(d, "button_Cancel"); });

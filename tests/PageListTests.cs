@@ -74,7 +74,7 @@ namespace Active_Converter.Tests
             {
                 Site site = new Site("shop", "a.aspx", "b.aspx", "c.aspx", "d.aspx");
                 MainForm form = OpenShop(site);
-                Get<TabControl>(form, "tabControl_Sidebar").SelectedTab = Get<TabPage>(form, "tabPage_Properties");
+                ShowProperties(form);
                 Select(form, 0, 2);
                 Browse<FolderDialog>(form, "button_FilesOutputFolder", "/pages");
                 Browse<ProgramDialog>(form, "button_FilesProgramBefore", "/before");
@@ -124,7 +124,7 @@ namespace Active_Converter.Tests
             {
                 Site site = new Site("shop", "a.aspx", "b.aspx", "c.aspx");
                 MainForm form = OpenShop(site);
-                Get<TabControl>(form, "tabControl_Sidebar").SelectedTab = Get<TabPage>(form, "tabPage_Properties");
+                ShowProperties(form);
                 string kept = Record(0).Files_OpenedFiles[2];
                 Select(form, 2);
                 Browse<FolderDialog>(form, "button_FilesOutputFolder", "/kept");

@@ -44,7 +44,7 @@ namespace Active_Converter.Tests
                 NewProject(form, new Site("other", "b.aspx").Sln, site.Project("shop"));
 
                 Assert.Equal(1, Get<TabControl>(form, "tabControl_Content").TabCount);
-                Assert.Equal(1, Get<CheckedListBox>(form, "checkedListBox_OpenedProjects").Items.Count);
+                Assert.Single(Get<CheckedListBox>(form, "checkedListBox_OpenedProjects").Items);
                 ToolStripStatusLabel info = Get<ToolStripStatusLabel>(form, "toolStripStatusLabel_Info");
                 Assert.Equal("The project you tried to open has already been open.", info.Text);
                 Assert.Equal(System.Drawing.Color.Red, info.ForeColor);
@@ -60,7 +60,7 @@ namespace Active_Converter.Tests
                 MainForm form = Start();
                 Site site = new Site("shop", "a.aspx", "b.aspx");
                 NewProject(form, site.Sln, site.Project("shop"));
-                Get<TabControl>(form, "tabControl_Sidebar").SelectedTab = Get<TabPage>(form, "tabPage_Properties");
+                ShowProperties(form);
                 Browse<FolderDialog>(form, "button_ProjectOutputFolder", "/out");
                 Browse<ProgramDialog>(form, "button_ProjectProgramBefore", "/project-before");
                 Browse<ProgramDialog>(form, "button_ProjectProgramAfter", "/project-after");

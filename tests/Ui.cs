@@ -124,6 +124,12 @@ namespace Active_Converter.Tests
             Click(form, button);
         }
 
+        /// <summary>Shows the sidebar's Properties tab, whose browse buttons act only when shown.</summary>
+        public static void ShowProperties(MainForm form)
+        {
+            Get<TabControl>(form, "tabControl_Sidebar").SelectedTab = Get<TabPage>(form, "tabPage_Properties");
+        }
+
         public static void Select(MainForm form, params int[] pages)
         {
             ListView list = Get<ListView>(form, "listView_files");
