@@ -346,9 +346,6 @@ namespace Active_Converter
                     label_ATHPProjectFile.Text = project_info.ATHP_ProjectFile;
                     label_VWDProjectFile.Text = project_info.VWD_file;
                     label_VWDProjectPath.Text = project_info.VWD_ProjectPath;
-                    label_ProjectOutputFolder.Text = project_info.Project_OutputFolder;
-                    label_ProjectProgramBefore.Text = project_info.Project_ProgramBefore;
-                    label_ProjectProgramAfter.Text = project_info.Project_ProgramAfter;
 
                     //clear files group box
                     textBox_FilesOutputFolder.Text = "";

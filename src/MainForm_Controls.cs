@@ -337,6 +337,8 @@ namespace Active_Converter {
 
 		private void textBox_ProjectOutputFolder_TextChanged(object sender, EventArgs e){
 
+			label_ProjectOutputFolder.Text = textBox_ProjectOutputFolder.Text;
+
 			if(!(String.IsNullOrEmpty(textBox_ProjectOutputFolder.Text))){
 
 				button_Clear_ProjectFolder.Enabled = true;
@@ -351,6 +353,8 @@ namespace Active_Converter {
 
 		private void textBox_ProjectProgramBefore_TextChanged(object sender, EventArgs e){
 
+			label_ProjectProgramBefore.Text = textBox_ProjectProgramBefore.Text;
+
 			if(!(String.IsNullOrEmpty(textBox_ProjectProgramBefore.Text))){
 
 				button_Clear_ProjectBefore.Enabled = true;
@@ -364,6 +368,8 @@ namespace Active_Converter {
 		}
 
 		private void textBox_ProjectProgramAfter_TextChanged(object sender, EventArgs e){
+
+			label_ProjectProgramAfter.Text = textBox_ProjectProgramAfter.Text;
 
 			if(!(String.IsNullOrEmpty(textBox_ProjectProgramAfter.Text))){
 

@@ -62,6 +62,7 @@ namespace Active_Converter.Tests
                 NewProject(form, site.Sln, site.Project("shop"));
                 ShowProperties(form);
                 Browse<FolderDialog>(form, "button_ProjectOutputFolder", "/out");
+                Assert.Equal("/out", Get<Label>(form, "label_ProjectOutputFolder").Text);
                 Browse<ProgramDialog>(form, "button_ProjectProgramBefore", "/project-before");
                 Browse<ProgramDialog>(form, "button_ProjectProgramAfter", "/project-after");
                 Select(form, 1);
