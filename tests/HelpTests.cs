@@ -33,6 +33,9 @@ namespace Active_Converter.Tests
                 Click(form, "toolStripButton_Contents");
                 Assert.NotEqual(first, help.Id);
 
+                // Mono's BeginInvoke throws, on a thread pool thread, for a form already closed
+                // where .NET calls the handler directly; so Exited is not sent through the form.
+                help.SynchronizingObject = null;
                 form.Close();
                 Assert.True(help.WaitForExit(5000));
             });
