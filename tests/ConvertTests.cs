@@ -34,7 +34,7 @@ namespace Active_Converter.Tests
             return rows;
         }
 
-        static int Page(MainForm form, string name)
+        static int Page(string name)
         {
             return Array.FindIndex(Record(0).Files_OpenedFiles, f => f.EndsWith(name));
         }
@@ -63,12 +63,12 @@ namespace Active_Converter.Tests
                 Browse<FolderDialog>(form, "button_ProjectOutputFolder", Path.GetDirectoryName(output));
                 Browse<ProgramDialog>(form, "button_ProjectProgramBefore", script("project-before"));
                 Browse<ProgramDialog>(form, "button_ProjectProgramAfter", script("project-after"));
-                Select(form, Page(form, "a.aspx"));
+                Select(form, Page("a.aspx"));
                 Browse<ProgramDialog>(form, "button_FilesProgramBefore", script("page-before"));
                 Browse<ProgramDialog>(form, "button_FilesProgramAfter", script("page-after"));
-                Select(form, Page(form, "b.aspx"));
+                Select(form, Page("b.aspx"));
                 Browse<FolderDialog>(form, "button_FilesOutputFolder", Path.GetDirectoryName(own));
-                Get<ListView>(form, "listView_files").Items[Page(form, "c.aspx")].Checked = false;
+                Get<ListView>(form, "listView_files").Items[Page("c.aspx")].Checked = false;
 
                 Assert.Equal(new[] { "a.aspx Converted.", "b.aspx Converted.", "(2/2) 100%" }, Convert(form));
 
