@@ -119,7 +119,8 @@ namespace Active_Converter
 
         private void backgroundWorker_Converter_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message, "Converting Files - Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         /// <summary>
@@ -194,8 +195,9 @@ namespace Active_Converter
                         return;
                     }
 
-                    // Every project is walked for each selected file, so the project before and
-                    // after programs run once per project for each entry in convert_files_array.
+                    // Every project is walked for each selected file. A checked project's own
+                    // programs run only around its files: before its first entry in
+                    // convert_files_array and after its last, since Load adds them one after another.
                     foreach (Globals.tab_info tab_Info in TempArray)
                     {
                         if (this.backgroundWorker_Converter.CancellationPending)
@@ -208,8 +210,13 @@ namespace Active_Converter
                         // the parallel Files_OutputFolder, Files_ProgramBefore and
                         // Files_ProgramAfter arrays.
                         int output_index = 0;
+                        string[] project_files = tab_Info.Files_OpenedFiles ?? new string[0];
+                        int file_at = Array.IndexOf(this.convert_files_array, input_filepath);
+                        bool project_has_file = tab_Info.Project_Checked && Array.IndexOf(project_files, input_filepath) >= 0;
+                        bool project_first = project_has_file && (file_at == 0 || Array.IndexOf(project_files, this.convert_files_array[file_at - 1]) < 0);
+                        bool project_last = project_has_file && (file_at == this.convert_files_array.Length - 1 || Array.IndexOf(project_files, this.convert_files_array[file_at + 1]) < 0);
                         /// Run Project Program Before Converting
-                        if (!string.IsNullOrEmpty(tab_Info.Project_ProgramBefore))
+                        if (project_first && !string.IsNullOrEmpty(tab_Info.Project_ProgramBefore))
                         {
                             this.backgroundWorker_Converter.ReportProgress(progress_index, "Pre-Project Program");
                             this.process_RunProgram.StartInfo.FileName = tab_Info.Project_ProgramBefore;
@@ -219,7 +226,7 @@ namespace Active_Converter
                             this.process_RunProgram.WaitForExit();
                         }
 
-                        foreach (string filepath in tab_Info.Files_OpenedFiles)
+                        foreach (string filepath in project_files)
                         {
                             if (this.backgroundWorker_Converter.CancellationPending)
                             {
@@ -287,10 +294,9 @@ namespace Active_Converter
                                     // Move to output folder
                                     this.backgroundWorker_Converter.ReportProgress(progress_index, "Finishing...");
 
-                                    // The HTML name is the part of the file name just before the
-                                    // last dot, so "report.txt" becomes "report.html".
-                                    string[] temp_file_name_array = filename.Split('.');
-                                    string file_ext_html = temp_file_name_array[temp_file_name_array.Length - 2] + ".html";
+                                    // The HTML name is the file name without its extension, so
+                                    // "report.v2.aspx" becomes "report.v2.html".
+                                    string file_ext_html = Path.GetFileNameWithoutExtension(filename) + ".html";
                                     // The converter leaves its result in the current directory. It
                                     // is moved only when that directory is not already the output
                                     // folder.
@@ -326,12 +332,15 @@ namespace Active_Converter
                         }
 
                         /// Run Project Program After Converting
-                        if (!string.IsNullOrEmpty(tab_Info.Project_ProgramAfter))
+                        if (project_last && !string.IsNullOrEmpty(tab_Info.Project_ProgramAfter))
                         {
-                            this.backgroundWorker_Converter.ReportProgress(progress_index, "Post-Project Program");
+                            // Shown on the row of the project's last file, which has just been
+                            // converted.
+                            this.backgroundWorker_Converter.ReportProgress(file_at, "Post-Project Program");
                             this.process_RunProgram.StartInfo.FileName = tab_Info.Project_ProgramAfter;
                             this.process_RunProgram.Start();
                             this.process_RunProgram.WaitForExit();
+                            this.backgroundWorker_Converter.ReportProgress(file_at, "Converted.");
                         }
                     }
                 }

@@ -138,6 +138,7 @@ namespace Active_Converter
                 catch
                 {
                     MessageBox.Show("Error: ASP .NET runtime");
+                    return;
                 }
             }
 
@@ -152,10 +153,10 @@ namespace Active_Converter
 
             if (aspxext != null && aspxext.ToUpper().Equals("ASPX"))
             {
-                // The output name is the piece before the last dot plus ".html". "site\page.aspx"
-                // gives "site\page.html", while "a.b.aspx" gives only "b.html".
-                host.CreateHtmlPage(aspxFileName, null, (tempstring[tempstring.Length - 2] + ".html"));
-                string strNewHtml = (tempstring[tempstring.Length - 2] + ".html");
+                // The output name is the file name without its extension plus ".html", so
+                // "a.b.aspx" gives "a.b.html".
+                host.CreateHtmlPage(aspxFileName, null, (Path.GetFileNameWithoutExtension(aspxFileName) + ".html"));
+                string strNewHtml = (Path.GetFileNameWithoutExtension(aspxFileName) + ".html");
             }
             else
             {

@@ -126,9 +126,9 @@ namespace Active_Converter
 
                         Globals.tab_linkedlist.AddLast(ATHP_project_container);
 
-                        // tab_array is the snapshot taken on entry, so this selects one past the
-                        // last project that was open before this call.
-                        tabControl_Content.SelectedIndex = tab_array[tab_array.Length-1].Project_index_number+1;
+                        tabControl_Content.SelectedIndex = ATHP_project_container.Project_index_number;
+                        // A first tab is selected as it is added, so the set above may not show its files.
+                        TabSelected();
                         checkedListBox_OpenedProjects.SelectedIndex = tabControl_Content.SelectedIndex;
                     }
                     // This break means the outer loop body runs once per call, whatever tab_array
@@ -186,7 +186,9 @@ namespace Active_Converter
 
                     // The list is copied again on each pass so the selection follows the entry
                     // just added.
-                    tabControl_Content.SelectedIndex = new_tabs[new_tabs.Length - 1].Project_index_number +1;
+                    tabControl_Content.SelectedIndex = new_tabs[new_tabs.Length - 1].Project_index_number;
+                    // A first tab is selected as it is added, so the set above may not show its files.
+                    TabSelected();
                     checkedListBox_OpenedProjects.SelectedIndex = tabControl_Content.SelectedIndex;
                 }
             }
@@ -278,6 +280,8 @@ namespace Active_Converter
             {
                 path = sr.ReadLine();
             }
+            sr.Close();
+            fl.Close();
 
             string ppath = "";
             string[] projectpath;
@@ -308,7 +312,7 @@ namespace Active_Converter
                 }
             }
             //open subdir aspxs
-            DirectoryInfo[] dis_temp = di.GetDirectories();
+            DirectoryInfo[] dis_temp = di.Exists ? di.GetDirectories() : new DirectoryInfo[0];
 
             foreach (DirectoryInfo di1 in dis_temp)
             {
@@ -326,8 +330,6 @@ namespace Active_Converter
                     }
                 }
             }
-            sr.Close();
-            fl.Close();
 
             string[] new_array;
             new_array = (string[])al_aspx.ToArray(typeof(string));
@@ -367,7 +369,7 @@ namespace Active_Converter
                 // Saved entries are kept only when they match the next disk page in order, so both
                 // lists must list pages in the same order. Saved a,b,c against disk a,c keeps a
                 // and c with their saved settings and drops b.
-                if (VWD_project.Files_OpenedFiles.Length < Project_container.Files_OpenedFiles.Length) //Hvis der er fjernet nogle filer
+                if (Project_container.Files_OpenedFiles != null && VWD_project.Files_OpenedFiles.Length < Project_container.Files_OpenedFiles.Length) //Hvis der er fjernet nogle filer
                 {
                     for (int i = 0; i <= Project_container.Files_OpenedFiles.Length - 1; i++)
                     {
@@ -451,7 +453,7 @@ namespace Active_Converter
 
                         string[] Files_OutputFolder_temp = (string[])(Files_OutputFolderal.ToArray(typeof(string)));
 
-                        Files_OutputFolder = new string[Project_container.Files_Checked.Length + Files_OutputFolder_temp.Length];
+                        Files_OutputFolder = new string[Project_container.Files_OutputFolder.Length + Files_OutputFolder_temp.Length];
                         Project_container.Files_OutputFolder.CopyTo(Files_OutputFolder, 0);
                         Files_OutputFolder_temp.CopyTo(Files_OutputFolder, Project_container.Files_OutputFolder.Length);
 

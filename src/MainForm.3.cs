@@ -558,6 +558,7 @@ namespace Active_Converter
 
             AboutDialog display_about = new AboutDialog();
             display_about.ShowDialog();
+            display_about.Dispose();
             display_about = null;
 
             Globals.project_opening_flag = false;
@@ -618,6 +619,7 @@ namespace Active_Converter
 
             AboutDialog display_about = new AboutDialog();
             display_about.ShowDialog();
+            display_about.Dispose();
             display_about = null;
 
             Globals.project_opening_flag = false;
@@ -722,7 +724,7 @@ namespace Active_Converter
             {
                 // Conversion opens only if some checked project has at least one checked file;
                 // otherwise nothing happens.
-                if (project_info.Project_Checked == true)
+                if (project_info.Project_Checked == true && project_info.Files_Checked != null)
                 {
                     foreach (bool item in project_info.Files_Checked)
                     {

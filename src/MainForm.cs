@@ -440,7 +440,7 @@ namespace Active_Converter
 										vwd_stored_concatenate_string_output.Add("");
 									}
 									string[] temp_output_list = vwd_stored_concatenate_string_output.ToArray(typeof(string)) as string[];
-									opened_files_output = new string[assign_array_value.Files_Checked.Length+temp_output_list.Length];
+									opened_files_output = new string[assign_array_value.Files_OutputFolder.Length+temp_output_list.Length];
 									assign_array_value.Files_OutputFolder.CopyTo(opened_files_output,0);
 									temp_output_list.CopyTo(opened_files_output,assign_array_value.Files_OutputFolder.Length);
 									
@@ -733,7 +733,9 @@ namespace Active_Converter
 								Globals.tab_info new_tab = OpenProjects_ProjectValidator(end_tab);
 								
 								Globals.tab_linkedlist.AddLast(new_tab);
-								tabControl_Content.SelectedIndex = main_array[main_array.Length-1].Project_index_number+1;
+								tabControl_Content.SelectedIndex = new_tab.Project_index_number;
+								// A first tab is selected as it is added, so the set above may not show its files.
+								TabSelected();
 							}
 							
 							break;
@@ -781,7 +783,9 @@ namespace Active_Converter
 							//assign active tab index
 							Globals.tab_info[] ative_tab_index_holder_copy = new Globals.tab_info[Globals.tab_linkedlist.Count];
 							Globals.tab_linkedlist.CopyTo(ative_tab_index_holder_copy, 0);
-							tabControl_Content.SelectedIndex = ative_tab_index_holder_copy[ative_tab_index_holder_copy.Length-1].Project_index_number+1;
+							tabControl_Content.SelectedIndex = ative_tab_index_holder_copy[ative_tab_index_holder_copy.Length-1].Project_index_number;
+							// A first tab is selected as it is added, so the set above may not show its files.
+							TabSelected();
 						}
 					}
 					

@@ -1055,8 +1055,8 @@ namespace Active_Converter {
 		}
 
 		/// <summary>
-		/// Setting SelectedIndex past the last tab raises Selected under .NET, which refills the
-		/// list of the shown tab, but only SelectedIndexChanged under Mono.
+		/// Mono does not raise Selected everywhere .NET does (a SelectedIndex set past the last tab
+		/// raises only SelectedIndexChanged), so the list of the shown tab is refilled here too.
 		/// </summary>
 		private void tabControl_Content_SelectedIndexChanged(object sender, EventArgs e){
 
@@ -1302,7 +1302,9 @@ namespace Active_Converter {
 
 
 
-				tabControl_Content.SelectedIndex = old_array_1[old_array_1.Length - 1].Project_index_number + 1;
+				tabControl_Content.SelectedIndex = old_array_1[old_array_1.Length - 1].Project_index_number;
+				// A first tab is selected as it is added, so the set above may not show its files.
+				TabSelected();
 
 				checkedListBox_OpenedProjects.SelectedIndex = tabControl_Content.SelectedIndex;
 
@@ -1312,12 +1314,8 @@ namespace Active_Converter {
 
 
 
-			}
-
-
-
-				// This block runs after the dialog closes whatever its result. The dialog's
-				// project path goes to the head of the recent list.
+				// Once the dialog is answered with OK, its project path goes to the head of the
+				// recent list.
 				string[] strarr = new string[]{NewProjectForm.ProjectPath()};
 
 				if(strarr.Length < 6){
@@ -1423,6 +1421,8 @@ namespace Active_Converter {
 					}
 
 				}
+
+			}
 
 
 			Globals.project_opening_flag = false;

@@ -103,7 +103,8 @@ namespace Active_Converter
 					}
 					if (dv2.Table.Rows[id][1].ToString() != null)
 					{
-						ActiveState_Array.Add(dv2.Table.Rows[id][1]);
+						// A file saved without an active flag comes back checked, as new files start.
+						ActiveState_Array.Add(dv2.Table.Rows[id][1] is DBNull ? true : dv2.Table.Rows[id][1]);
 					}
 					if (dv2.Table.Rows[id][2].ToString() != null)
 					{

@@ -77,8 +77,7 @@ namespace Active_Converter.Tests
                 Assert.Empty(Directory.GetFiles(site.Folder, "c.html", SearchOption.AllDirectories));
                 Assert.Empty(Directory.GetFiles(Environment.CurrentDirectory, "*.html"));
                 Assert.Empty(Directory.GetFiles(site.Folder, "*.exe", SearchOption.AllDirectories));
-                Assert.Equal(new[] { "project-before", "page-before", "page-after", "project-after", "project-before", "project-after" },
-                    File.ReadAllLines(log));
+                Assert.Equal(new[] { "project-before", "page-before", "page-after", "project-after" }, File.ReadAllLines(log));
                 form.Close();
             });
         }
@@ -93,6 +92,7 @@ namespace Active_Converter.Tests
                 Site two = new Site("two", "b.aspx");
                 NewProject(form, one.Sln, one.Project("one"));
                 NewProject(form, two.Sln, two.Project("two"));
+                Assert.Equal("two", Get<TabControl>(form, "tabControl_Content").SelectedTab.Text);
                 string message = null;
                 OnDialog<Form>("MessageBoxForm", m => { message = m.Text; m.Close(); });
                 Click(form, "toolStripButton_Convert");
@@ -100,9 +100,44 @@ namespace Active_Converter.Tests
                 Assert.Empty(Application.OpenForms.OfType<ConvertForm>());
 
                 ShowProperties(form);
-                Browse<FolderDialog>(form, "button_ProjectOutputFolder", Path.GetDirectoryName(one.Folder.TrimEnd('/')));
-                Get<CheckedListBox>(form, "checkedListBox_OpenedProjects").SetItemChecked(1, false);
-                Assert.Equal(new[] { "a.aspx Converted.", "(1/1) 100%" }, Convert(form));
+                Browse<FolderDialog>(form, "button_ProjectOutputFolder", Path.GetDirectoryName(two.Folder.TrimEnd('/')));
+                Get<CheckedListBox>(form, "checkedListBox_OpenedProjects").SetItemChecked(0, false);
+                Assert.Equal(new[] { "b.aspx Converted.", "(1/1) 100%" }, Convert(form));
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void OpenAndConvertGetPastASiteThatIsGoneAndAPageSavedWithoutItsCheckAndReportAFailedMove()
+        {
+            Run(() =>
+            {
+                MainForm form = Start();
+                Site gone = new Site("gone", "a.aspx");
+                Site shop = new Site("shop");
+                shop.Write("b.v2.aspx", "<%= 6*7 %>");
+                shop.Write("out/keep", "");
+                NewProject(form, gone.Sln, gone.Project("gone"));
+                NewProject(form, shop.Sln, shop.Project("shop"));
+                ShowProperties(form);
+                Browse<FolderDialog>(form, "button_ProjectOutputFolder", shop.Folder + "out");
+                Click(form, "button_CloseProject");
+                Click(form, "button_CloseProject");
+                File.WriteAllText(gone.Sln, File.ReadAllText(gone.Sln).Replace(gone.Folder, gone.Folder + "moved/"));
+                File.WriteAllText(shop.Project("shop"), File.ReadAllText(shop.Project("shop")).Replace("<ActiveState>true</ActiveState>", ""));
+
+                OpenProjects(form, gone.Project("gone"), shop.Project("shop"));
+                Assert.Equal(new[] { "..\\b.v2.aspx+" }, Pages(form));
+                string message = null;
+                OnDialog<Form>("MessageBoxForm", m => { message = m.Text; m.Close(); });
+                Assert.Equal(new[] { "b.v2.aspx Converted.", "(1/1) 100%" }, Convert(form));
+                Assert.Null(message);
+                Assert.Equal("42", File.ReadAllText(shop.Folder + "out/b.v2.html").Trim());
+
+                Directory.Delete(shop.Folder + "out", true);
+                Convert(form);
+                File.Delete(Path.Combine(Environment.CurrentDirectory, "b.v2.html"));
+                Assert.Equal("Converting Files - Error!", message);
                 form.Close();
             });
         }

@@ -48,6 +48,10 @@ namespace Active_Converter.Tests
                 ToolStripStatusLabel info = Get<ToolStripStatusLabel>(form, "toolStripStatusLabel_Info");
                 Assert.Equal("The project you tried to open has already been open.", info.Text);
                 Assert.Equal(System.Drawing.Color.Red, info.ForeColor);
+
+                OnDialog<NewProjectDialog>(d => Click(d, "button_Cancel"));
+                Click(form, "toolStripButton_NewProject");
+                Assert.Equal(site.Project("shop"), SettingsManager.RecentFiles[0]);
                 form.Close();
             });
         }
@@ -102,11 +106,18 @@ namespace Active_Converter.Tests
                 Assert.Equal(new[] { "one", "two" }, Get<TabControl>(form, "tabControl_Content").TabPages.Cast<TabPage>().Select(t => t.Text));
                 Assert.Equal(new object[] { "one", "two" }, Get<CheckedListBox>(form, "checkedListBox_OpenedProjects").Items.Cast<object>());
                 Assert.Equal(new[] { false, true }, Record(0).Files_Checked);
+                Assert.Equal(new[] { "..\\c.aspx+" }, Pages(form));
 
                 string folder = null;
                 OnDialog<Form>("DialogForm", d => { folder = Get<OpenFileDialog>(form, "OpenProjectDialog").InitialDirectory; d.Close(); });
                 Click(form, "toolStripButton_OpenProjects");
                 Assert.Equal(Path.GetDirectoryName(one.Project("one")), folder);
+
+                Site three = new Site("three", "d.aspx");
+                NewProject(form, three.Sln, three.Project("three"));
+                Click(form, "button_CloseProject");
+                OpenProjects(form, three.Project("three"));
+                Assert.Equal("three", Get<TabControl>(form, "tabControl_Content").SelectedTab.Text);
                 form.Close();
             });
         }
@@ -118,6 +129,8 @@ namespace Active_Converter.Tests
             {
                 MainForm form = Start();
                 Site site = new Site("shop", "a.aspx");
+                Site three = new Site("three", "c.aspx");
+                NewProject(form, three.Sln, three.Project("three"));
                 NewProject(form, site.Sln, site.Project("shop"));
                 form.Close();
 
@@ -131,6 +144,12 @@ namespace Active_Converter.Tests
                 DataSet settings = new DataSet();
                 settings.ReadXml(Path.Combine(Application.StartupPath, "Settings.xml"));
                 Assert.Equal(6, settings.Tables["settings"].Columns.Cast<DataColumn>().Count(c => c.ColumnName.StartsWith("RecentFile")));
+
+                NewProject(form, new Site("two", "b.aspx").Sln, site.Project("two"));
+                Get<TabControl>(form, "tabControl_Content").SelectedIndex = 1;
+                Get<ListView>(form, "listView_files").Items[0].Checked = false;
+                recent.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == three.Project("three")).PerformClick();
+                Assert.Equal("three", Get<TabControl>(form, "tabControl_Content").SelectedTab.Text);
                 form.Close();
             });
         }
