@@ -198,6 +198,7 @@ namespace Active_Converter
                     // Every project is walked for each selected file. A checked project's own
                     // programs run only around its files: before its first entry in
                     // convert_files_array and after its last, since Load adds them one after another.
+                    int file_at = Array.IndexOf(this.convert_files_array, input_filepath);
                     foreach (Globals.tab_info tab_Info in TempArray)
                     {
                         if (this.backgroundWorker_Converter.CancellationPending)
@@ -211,7 +212,6 @@ namespace Active_Converter
                         // Files_ProgramAfter arrays.
                         int output_index = 0;
                         string[] project_files = tab_Info.Files_OpenedFiles ?? new string[0];
-                        int file_at = Array.IndexOf(this.convert_files_array, input_filepath);
                         bool project_has_file = tab_Info.Project_Checked && Array.IndexOf(project_files, input_filepath) >= 0;
                         bool project_first = project_has_file && (file_at == 0 || Array.IndexOf(project_files, this.convert_files_array[file_at - 1]) < 0);
                         bool project_last = project_has_file && (file_at == this.convert_files_array.Length - 1 || Array.IndexOf(project_files, this.convert_files_array[file_at + 1]) < 0);
