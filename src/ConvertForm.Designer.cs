@@ -84,7 +84,7 @@ namespace Active_Converter {
             this.listView_Projects.TabIndex = 1;
             this.listView_Projects.UseCompatibleStateImageBehavior = false;
             this.listView_Projects.View = System.Windows.Forms.View.Details;
-            this.listView_Projects.Resize += new System.EventHandler(this.listView1_Resize);
+            this.listView_Projects.Resize += new System.EventHandler(this.listView_Projects_Resize);
             this.listView_Projects.ItemMouseHover += new System.Windows.Forms.ListViewItemMouseHoverEventHandler(this.listView_Projects_ItemMouseHover);
             // 
             // columnHeader1

@@ -101,7 +101,7 @@ namespace Active_Converter
 
         }
 
-        private void listView1_Resize(object sender, EventArgs e)
+        private void listView_Projects_Resize(object sender, EventArgs e)
         {
             this.listView_Projects.Columns[0].Width = (this.listView_Projects.Width / 2) - (this.listView_Projects.Columns[2].Width / 2);
             this.listView_Projects.Columns[1].Width = (this.listView_Projects.Width / 2) - (this.listView_Projects.Columns[2].Width / 2);

@@ -581,7 +581,7 @@ namespace Active_Converter
             }
         }
 
-        private void toolStripButtonCheckSelected_Click(object sender, EventArgs e)
+        private void toolStripButton_CheckSelected_Click(object sender, EventArgs e)
         {
             CheckSelected();
         }

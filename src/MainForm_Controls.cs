@@ -14,7 +14,7 @@ namespace Active_Converter {
 
 	public partial class MainForm : System.Windows.Forms.Form {
 
-		private void textBox_OutputFolder_MouseEnter(object sender, EventArgs e){
+		private void textBox_FilesOutputFolder_MouseEnter(object sender, EventArgs e){
 		
 			textBox_FilesOutputFolder.Focus();
 
@@ -28,7 +28,7 @@ namespace Active_Converter {
 
 
 
-		private void textBox_ProgramBefore_MouseEnter(object sender, EventArgs e){
+		private void textBox_ProjectProgramBefore_MouseEnter(object sender, EventArgs e){
 
 			textBox_ProjectProgramBefore.Focus();
 
@@ -42,7 +42,7 @@ namespace Active_Converter {
 
 
 
-		private void textBox_ProgramAfter_MouseEnter(object sender, EventArgs e){
+		private void textBox_ProjectProgramAfter_MouseEnter(object sender, EventArgs e){
 
 			textBox_ProjectProgramAfter.Focus();
 
@@ -169,7 +169,7 @@ namespace Active_Converter {
 
 		}
 
-		private void button_OutputFolder_Click(object sender, EventArgs e){
+		private void button_FilesOutputFolder_Click(object sender, EventArgs e){
 		
 			Globals.project_opening_flag = true;
 
@@ -193,7 +193,7 @@ namespace Active_Converter {
 		
 		}
 
-		private void button_ProgramBefore_Click(object sender, EventArgs e){
+		private void button_ProjectProgramBefore_Click(object sender, EventArgs e){
 
 			Globals.project_opening_flag = true;
 
@@ -216,7 +216,7 @@ namespace Active_Converter {
 
 		}
 
-		private void button_ProgramAfter_Click(object sender, EventArgs e){
+		private void button_ProjectProgramAfter_Click(object sender, EventArgs e){
 
 			Globals.project_opening_flag = true;
 
