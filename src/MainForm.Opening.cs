@@ -20,17 +20,13 @@ namespace Active_Converter
         private void OpenProjects(string[] files)
         {
             Globals.project_opening_flag = true;
-            string[] projects_temp = null;
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            string[] strs = files;
-            projects_temp = strs;
-            Globals.tab_info[] tab_array;
-            tab_array = new Globals.tab_info[Globals.tab_linkedlist.Count];
+            string[] projects_temp = files;
+            Globals.tab_info[] tab_array = new Globals.tab_info[Globals.tab_linkedlist.Count];
             Globals.tab_linkedlist.CopyTo(tab_array, 0);
-            bool project_bool = false;
-            bool info_bool = false;
-            ArrayList al;
-            al = new ArrayList();
+            bool has_opened = false;
+            bool notification_sent = false;
+            ArrayList al = new ArrayList();
             if (tabControl_Content.TabCount > 0)
             {
                 //remove already open projects from Add
@@ -42,16 +38,16 @@ namespace Active_Converter
                         {
                             if (str == ti.ATHP_ProjectFile)
                             {
-                                project_bool = true;
+                                has_opened = true;
                                 break;
                             }
                         }
-                        if (project_bool == true)
+                        if (has_opened == true)
                         {
                            
                             // The jump to the open tab and the red warning happen only for the
                             // first already-open file in the request.
-                            if (info_bool == false)
+                            if (notification_sent == false)
                             {
                                 foreach (Globals.tab_info ti in tab_array)
                                 {
@@ -63,13 +59,13 @@ namespace Active_Converter
                                         toolStripStatusLabel_Info.ForeColor = Color.Red;
                                         timer_status.Start();
 
-                                        info_bool = true;
+                                        notification_sent = true;
                                         
                                     }
                                 }
                             }
                             // Reset so the next requested file is tested from scratch.
-                            project_bool = false;
+                            has_opened = false;
                         }
                         else
                         {
@@ -82,13 +78,8 @@ namespace Active_Converter
                     projects_temp = new_projects;
                     foreach (string proj in new_projects)
                     {
-                        Globals.tab_info ATHP_project;
-                        Globals.tab_info VWD_projects;
-                        ATHP_project = new Globals.tab_info();
-                        VWD_projects = new Globals.tab_info();
-
-                        ATHP_project = ProjectManager.LoadSettings(proj);
-                        VWD_projects = Open_VWD_Projects(ATHP_project.VWD_file);
+                        Globals.tab_info ATHP_project = ProjectManager.LoadSettings(proj);
+                        Globals.tab_info VWD_project = Open_VWD_Projects(ATHP_project.VWD_file);
 
                         NewTab(ATHP_project.ProjectName);
                         this.checkedListBox_OpenedProjects.Items.Add(ATHP_project.ProjectName, true);
@@ -117,7 +108,7 @@ namespace Active_Converter
                         new_project.Project_ProgramAfter = ATHP_project.Project_ProgramAfter;
                         new_project.Project_ProgramBefore = ATHP_project.Project_ProgramBefore;
                         new_project.ProjectName = ATHP_project.ProjectName;
-                        new_project.VWD_ProjectPath = VWD_projects.VWD_ProjectPath;
+                        new_project.VWD_ProjectPath = VWD_project.VWD_ProjectPath;
                         new_project.VWD_file = ATHP_project.VWD_file;
                         new_project.ATHP_ProjectFile = proj;
                         new_project.Project_Checked = true;
@@ -140,13 +131,8 @@ namespace Active_Converter
             {
                 foreach (string proj in files)
                 {
-                    Globals.tab_info ATHP_project;
-                    Globals.tab_info VWD_projects;
-                    ATHP_project = new Globals.tab_info();
-                    VWD_projects = new Globals.tab_info();
-
-                    ATHP_project = ProjectManager.LoadSettings(proj);
-                    VWD_projects = Open_VWD_Projects(ATHP_project.VWD_file);
+                    Globals.tab_info ATHP_project = ProjectManager.LoadSettings(proj);
+                    Globals.tab_info VWD_project = Open_VWD_Projects(ATHP_project.VWD_file);
 
                     NewTab(ATHP_project.ProjectName);
                     this.checkedListBox_OpenedProjects.Items.Add(ATHP_project.ProjectName, true);
@@ -171,7 +157,7 @@ namespace Active_Converter
                     new_project.Project_ProgramAfter = ATHP_project.Project_ProgramAfter;
                     new_project.Project_ProgramBefore = ATHP_project.Project_ProgramBefore;
                     new_project.ProjectName = ATHP_project.ProjectName;
-                    new_project.VWD_ProjectPath = VWD_projects.VWD_ProjectPath;
+                    new_project.VWD_ProjectPath = VWD_project.VWD_ProjectPath;
                     new_project.VWD_file = ATHP_project.VWD_file;
                     new_project.ATHP_ProjectFile = proj;
                     new_project.Project_Checked = true;
@@ -180,8 +166,7 @@ namespace Active_Converter
 
                     Globals.tab_linkedlist.AddLast(ATHP_project_container);
 
-                    Globals.tab_info[] new_tabs;
-                    new_tabs = new Globals.tab_info[Globals.tab_linkedlist.Count];
+                    Globals.tab_info[] new_tabs = new Globals.tab_info[Globals.tab_linkedlist.Count];
                     Globals.tab_linkedlist.CopyTo(new_tabs, 0);
 
                     // The list is copied again on each pass so the selection follows the entry
@@ -204,8 +189,7 @@ namespace Active_Converter
 							projects_temp.CopyTo(temp_array,0);
 							SettingsManager.RecentFiles.CopyTo(temp_array,projects_temp.Length);
 
-							ArrayList al_temp;
-							al_temp = new ArrayList();
+							ArrayList al_temp = new ArrayList();
 
 							int cc = 0;
 							foreach (string str in temp_array)
@@ -283,19 +267,15 @@ namespace Active_Converter
             sr.Close();
             fl.Close();
 
-            string ppath = "";
-            string[] projectpath;
             // The fourth line is split on double quotes, so index 5 is the third quoted value. For
             // a="1" b="2" c="3" the pieces are a=, 1, b=, 2, c=, 3, and index 5 is 3. A file with
             // fewer than four lines or fewer quoted values throws here.
-            projectpath = path.Split('"');
+            string[] projectpath = path.Split('"');
 
-            ArrayList al_aspx;
-            ArrayList al_bools;
-            al_aspx = new ArrayList();
-            al_bools = new ArrayList();
+            ArrayList al_aspx = new ArrayList();
+            ArrayList al_bools = new ArrayList();
 
-            ppath = Path.GetFullPath(projectpath[5]);
+            string ppath = Path.GetFullPath(projectpath[5]);
             string[] projectpath_array = ppath.Split(Path.DirectorySeparatorChar);
             // The name is the second-to-last path segment. "C:\Sites\Shop\" splits to C:, Sites,
             // Shop and an empty piece, giving Shop. Without the trailing backslash it would give
@@ -331,10 +311,8 @@ namespace Active_Converter
                 }
             }
 
-            string[] new_array;
-            new_array = (string[])al_aspx.ToArray(typeof(string));
-            bool[] bools;
-            bools = (bool[])al_bools.ToArray(typeof(bool));
+            string[] new_array = (string[])al_aspx.ToArray(typeof(string));
+            bool[] bools = (bool[])al_bools.ToArray(typeof(bool));
 
 
             return new Globals.tab_info {Files_Checked = bools, Files_OpenedFiles = new_array, Files_OutputFolder = null, Files_ProgramAfter = null, Files_ProgramBefore = null, Project_index_number = 2, Project_OutputFolder = null, Project_ProgramAfter = null, Project_ProgramBefore = null, ProjectName = projectname, VWD_ProjectPath = ppath, VWD_file = file_path};
@@ -375,8 +353,8 @@ namespace Active_Converter
                     {
                         if (VWD_project.Files_OpenedFiles[count_temp] == Project_container.Files_OpenedFiles[i])
                         {
-                            Files_OpenedFilesal.Add(Project_container.Files_OpenedFiles[i]); //1
-                            Files_Checkedal.Add(Project_container.Files_Checked[i]); //1
+                            Files_OpenedFilesal.Add(Project_container.Files_OpenedFiles[i]);
+                            Files_Checkedal.Add(Project_container.Files_Checked[i]);
                             // A per-file setting array is copied only when it is non-null and
                             // non-empty. Otherwise the result is an empty array, not null, and its
                             // length no longer matches Files_OpenedFiles.
@@ -409,8 +387,7 @@ namespace Active_Converter
                     // checked and with blank settings. Saved a,b against disk a,b,d gives a,b,d
                     // with flags saved-a, saved-b, true. Saved entries are kept even if their page
                     // is gone.
-                    bool exist;
-                    exist = false;
+                    bool exist = false;
 
                     if (Project_container.Files_OpenedFiles != null)
                     {
