@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Web;
 using System.Security.Permissions;
-using Active_Converter;
 
 namespace Active_Converter
 {
@@ -397,10 +396,10 @@ namespace Active_Converter
 								{
 									foreach(string vwd_temp_value in vwd_temp_tab.Files_OpenedFiles)
 									{
-										foreach(string assign_null_value in assign_array_value.Files_OpenedFiles)
+										foreach(string stored_file_value in assign_array_value.Files_OpenedFiles)
 										{
 											//loop to check identical values
-											if(vwd_temp_value==assign_null_value)
+											if(vwd_temp_value==stored_file_value)
 											{
 												is_in_array = true;
 												break;
@@ -533,9 +532,9 @@ namespace Active_Converter
 						files_tab.Files_Checked = opened_files_checked;
 						// Keeps the same index, so the merged entry stays at its tab's position.
 						files_tab.Project_index_number = tabControl_Content.SelectedIndex;
-						files_tab.Files_OutputFolder = (string[])opened_files_output;
-						files_tab.Files_ProgramAfter = (string[])opened_files_program_after;
-						files_tab.Files_ProgramBefore = (string[])opened_files_program_before;
+						files_tab.Files_OutputFolder = opened_files_output;
+						files_tab.Files_ProgramAfter = opened_files_program_after;
+						files_tab.Files_ProgramBefore = opened_files_program_before;
 						files_tab.Project_OutputFolder = assign_array_value.Project_OutputFolder;
 						files_tab.Project_ProgramBefore = assign_array_value.Project_ProgramBefore;
 						files_tab.Project_ProgramAfter = assign_array_value.Project_ProgramAfter;
@@ -781,9 +780,9 @@ namespace Active_Converter
 							Globals.tab_linkedlist.AddLast(new_tab);
 							
 							//assign active tab index
-							Globals.tab_info[] ative_tab_index_holder_copy = new Globals.tab_info[Globals.tab_linkedlist.Count];
-							Globals.tab_linkedlist.CopyTo(ative_tab_index_holder_copy, 0);
-							tabControl_Content.SelectedIndex = ative_tab_index_holder_copy[ative_tab_index_holder_copy.Length-1].Project_index_number;
+							Globals.tab_info[] active_tab_index_holder_copy = new Globals.tab_info[Globals.tab_linkedlist.Count];
+							Globals.tab_linkedlist.CopyTo(active_tab_index_holder_copy, 0);
+							tabControl_Content.SelectedIndex = active_tab_index_holder_copy[active_tab_index_holder_copy.Length-1].Project_index_number;
 							// A first tab is selected as it is added, so the set above may not show its files.
 							TabSelected();
 						}
