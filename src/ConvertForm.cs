@@ -149,7 +149,7 @@ namespace Active_Converter
 
             // The percentage is derived from that index. With 4 files, index 1 gives (1 + 1) * 100
             // / 4 = 50.
-            double percent = ((e.ProgressPercentage + 1) * 100.00) / (double)this.convert_files_array.Length;
+            double percent = ((e.ProgressPercentage + 1) * 100.00) / this.convert_files_array.Length;
             this.label3.Text = "(" + (e.ProgressPercentage + 1) + "/" + this.convert_files_array.Length + ") " + Math.Round(percent, 2) + "%";
             this.progressBar1.Value = Convert.ToInt32(percent);
 

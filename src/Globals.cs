@@ -116,16 +116,16 @@ namespace Active_Converter
         public static int threadcounter;
 
         /// <summary>
-        /// sender must be the page path as a string; null returns at once. A new ASP.NET host is
+        /// page_file must be the page path as a string; null returns at once. A new ASP.NET host is
         /// made on each call, with the virtual directory "/dir" mapped to current_path.
         /// </summary>
-        public static void InitConverterComponent(object sender, string current_path)
+        public static void InitConverterComponent(object page_file, string current_path)
         {
             MyHost host = null;
             string aspxFileName = null;
             string aspxext = null;
 
-            aspxFileName = (string)(sender);
+            aspxFileName = (string)page_file;
             if (aspxFileName == null)
                 return; //exit
 
@@ -156,7 +156,6 @@ namespace Active_Converter
                 // The output name is the file name without its extension plus ".html", so
                 // "a.b.aspx" gives "a.b.html".
                 host.CreateHtmlPage(aspxFileName, null, (Path.GetFileNameWithoutExtension(aspxFileName) + ".html"));
-                string strNewHtml = (Path.GetFileNameWithoutExtension(aspxFileName) + ".html");
             }
             else
             {
