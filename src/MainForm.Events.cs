@@ -114,7 +114,6 @@ namespace Active_Converter
                             Temp_ProgramBefore = null;
                             Temp_ProgramAfter = null;
 
-                            updated_info.Files_Checked = project_info.Files_Checked;
                             updated_info.Files_OpenedFiles = Files_List;
                             updated_info.Files_Checked = Files_CheckedList;
                             updated_info.Project_index_number = tabControl_Content.SelectedIndex;
@@ -323,7 +322,6 @@ namespace Active_Converter
         {
             Globals.project_opening_flag = true;
 
-            int TabCount = tabControl_Content.TabCount;
             Globals.tab_info[] project_info_list_view = new Globals.tab_info[Globals.tab_linkedlist.Count];
             Globals.tab_linkedlist.CopyTo(project_info_list_view, 0);
 
