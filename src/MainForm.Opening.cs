@@ -468,30 +468,21 @@ namespace Active_Converter
                             Files_Checkedal.Add(true);
                         }
 
-                        bool[] Files_Checked_temp = (bool[])(Files_Checkedal.ToArray(typeof(bool)));
-
-                        Files_Checked = new bool[Files_Checked_temp.Length];
-                        Files_Checked_temp.CopyTo(Files_Checked, 0);
+                        Files_Checked = (bool[])(Files_Checkedal.ToArray(typeof(bool)));
 
                         foreach (string path in VWD_project.Files_OpenedFiles) //segment til at skrive nye filer 
                         {
                             Files_OutputFolderal.Add("");
                         }
                         
-                        string[] Files_OutputFolder_temp = (string[])(Files_OutputFolderal.ToArray(typeof(string)));
-
-                        Files_OutputFolder = new string[Files_OutputFolder_temp.Length];
-                        Files_OutputFolder_temp.CopyTo(Files_OutputFolder, 0);
+                        Files_OutputFolder = (string[])(Files_OutputFolderal.ToArray(typeof(string)));
                         
                         foreach (string path in VWD_project.Files_OpenedFiles) //segment til at skrive nye filer 
                         {
                             Files_ProgramBeforeal.Add("");
                         }
 
-                        string[] Files_ProgramBefore_temp = (string[])(Files_ProgramBeforeal.ToArray(typeof(string)));
-
-                        Files_ProgramBefore = new string[Files_ProgramBefore_temp.Length];
-                        Files_ProgramBefore_temp.CopyTo(Files_ProgramBefore, 0);
+                        Files_ProgramBefore = (string[])(Files_ProgramBeforeal.ToArray(typeof(string)));
 
 
                         foreach (string path in VWD_project.Files_OpenedFiles) //segment til at skrive nye filer 
@@ -499,10 +490,7 @@ namespace Active_Converter
                             Files_ProgramAfteral.Add("");
                         }
 
-                        string[] Files_ProgramAfter_temp = (string[])(Files_ProgramAfteral.ToArray(typeof(string)));
-
-                        Files_ProgramAfter = new string[Files_ProgramAfter_temp.Length];
-                        Files_ProgramAfter_temp.CopyTo(Files_ProgramAfter, 0);
+                        Files_ProgramAfter = (string[])(Files_ProgramAfteral.ToArray(typeof(string)));
                     }
                     Files_OpenedFilesal = null;
                     Files_Checkedal = null;

@@ -481,33 +481,25 @@ namespace Active_Converter
 										vwd_stored_concatenate_bool_files.Add(true);
 									}
 									
-									bool[] temp_checked_list = vwd_stored_concatenate_bool_files.ToArray(typeof(bool)) as bool[];
-									opened_files_checked = new bool[temp_checked_list.Length];
-									temp_checked_list.CopyTo(opened_files_checked,0);
+									opened_files_checked = vwd_stored_concatenate_bool_files.ToArray(typeof(bool)) as bool[];
 									
 									foreach(string opened_files_value in vwd_temp_tab.Files_OpenedFiles)
 									{
 										vwd_stored_concatenate_string_output.Add("");
 									}
-									string[] temp_output_list = vwd_stored_concatenate_string_output.ToArray(typeof(string)) as string[];
-									opened_files_output = new string[temp_output_list.Length];
-									temp_output_list.CopyTo(opened_files_output,0);
+									opened_files_output = vwd_stored_concatenate_string_output.ToArray(typeof(string)) as string[];
 									
 									foreach(string opened_files_value in vwd_temp_tab.Files_OpenedFiles)
 									{
 										vwd_stored_concatenate_string_before.Add("");
 									}
-									string[] temp_before_list = vwd_stored_concatenate_string_before.ToArray(typeof(string)) as string[];
-									opened_files_program_before = new string[temp_before_list.Length];
-									temp_before_list.CopyTo(opened_files_program_before,0);
+									opened_files_program_before = vwd_stored_concatenate_string_before.ToArray(typeof(string)) as string[];
 									
 									foreach(string opened_files_value in vwd_temp_tab.Files_OpenedFiles)
 									{
 										vwd_stored_concatenate_string_after.Add("");
 									}
-									string[] temp_after_list = vwd_stored_concatenate_string_after.ToArray(typeof(string)) as string[];
-									opened_files_program_after = new string[temp_after_list.Length];
-									temp_after_list.CopyTo(opened_files_program_after,0);
+									opened_files_program_after = vwd_stored_concatenate_string_after.ToArray(typeof(string)) as string[];
 									
 									//clearing arraylist variables after comparing both arrays
 									vwd_stored_concatenate_string_files=null;

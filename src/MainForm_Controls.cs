@@ -1449,14 +1449,10 @@ namespace Active_Converter {
 
 			ArrayList NewProject_Files_CheckedContainer = new ArrayList();
 
-			bool[] NewProject_Files_CheckedContainer1;
 			string[] NewProject_Files_OpenedFiles;
-			bool[] NewProject_Files_CheckedContainer2;
-			string[] NewProject_Files_OutputFolderContainer;
+			bool[] NewProject_Files_Checked;
 			string[] NewProject_Files_OutputFolder;
-			string[] NewProject_Files_ProgramAfterContainer;
 			string[] NewProject_Files_ProgramAfter;
-			string[] NewProject_Files_ProgramBeforeContainer;
 			string[] NewProject_Files_ProgramBefore;
 
 			Globals.tab_info DeclaredTabInfoStruct;
@@ -1474,11 +1470,7 @@ namespace Active_Converter {
 
 		}
 
-		NewProject_Files_CheckedContainer1 = (bool[])Files_CheckedContainer.ToArray(typeof(bool));
-
-
-		NewProject_Files_CheckedContainer2 = new bool[NewProject_Files_CheckedContainer1.Length];
-		NewProject_Files_CheckedContainer1.CopyTo(NewProject_Files_CheckedContainer2, 0);
+		NewProject_Files_Checked = (bool[])Files_CheckedContainer.ToArray(typeof(bool));
 
 
 		foreach(string element3 in Project_Container.Files_OpenedFiles){
@@ -1487,10 +1479,7 @@ namespace Active_Converter {
 
 		}
 
-		NewProject_Files_OutputFolderContainer = (string[])Files_OutputFolderContainer.ToArray(typeof(string));
-
-		NewProject_Files_OutputFolder = new string[NewProject_Files_OutputFolderContainer.Length];
-		NewProject_Files_OutputFolderContainer.CopyTo(NewProject_Files_OutputFolder, 0);
+		NewProject_Files_OutputFolder = (string[])Files_OutputFolderContainer.ToArray(typeof(string));
 
 
 		foreach(string element4 in Project_Container.Files_OpenedFiles){
@@ -1499,10 +1488,7 @@ namespace Active_Converter {
 
 		}
 
-		NewProject_Files_ProgramAfterContainer = (string[])Files_ProgramAfterContainer.ToArray(typeof(string));
-
-		NewProject_Files_ProgramAfter = new string[NewProject_Files_ProgramAfterContainer.Length];
-		NewProject_Files_ProgramAfterContainer.CopyTo(NewProject_Files_ProgramAfter, 0);
+		NewProject_Files_ProgramAfter = (string[])Files_ProgramAfterContainer.ToArray(typeof(string));
 
 
 		foreach(string element5 in Project_Container.Files_OpenedFiles){
@@ -1511,14 +1497,11 @@ namespace Active_Converter {
 
 		}
 
-		NewProject_Files_ProgramBeforeContainer = (string[])Files_ProgramBeforeContainer.ToArray(typeof(string));
-
-		NewProject_Files_ProgramBefore = new string[NewProject_Files_ProgramBeforeContainer.Length];
-		NewProject_Files_ProgramBeforeContainer.CopyTo(NewProject_Files_ProgramBefore, 0);
+		NewProject_Files_ProgramBefore = (string[])Files_ProgramBeforeContainer.ToArray(typeof(string));
 
 
 			DeclaredTabInfoStruct.Files_OpenedFiles = NewProject_Files_OpenedFiles;
-			DeclaredTabInfoStruct.Files_Checked = NewProject_Files_CheckedContainer2;
+			DeclaredTabInfoStruct.Files_Checked = NewProject_Files_Checked;
 			DeclaredTabInfoStruct.Project_index_number = Project_Container.Project_index_number;
 			DeclaredTabInfoStruct.Files_OutputFolder = NewProject_Files_OutputFolder;
 			DeclaredTabInfoStruct.Files_ProgramAfter = NewProject_Files_ProgramAfter;
