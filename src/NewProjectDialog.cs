@@ -19,7 +19,7 @@ namespace Active_Converter
         }
 
         /// <summary>
-        /// Never null: NewProject puts it into the recent list even after Cancel.
+        /// Never null: after OK, NewProject puts it at the head of the recent list.
         /// </summary>
         public string ProjectPath()
         {
