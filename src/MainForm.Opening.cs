@@ -166,12 +166,7 @@ namespace Active_Converter
 
                     Globals.tab_linkedlist.AddLast(ATHP_project_container);
 
-                    Globals.tab_info[] new_tabs = new Globals.tab_info[Globals.tab_linkedlist.Count];
-                    Globals.tab_linkedlist.CopyTo(new_tabs, 0);
-
-                    // The list is copied again on each pass so the selection follows the entry
-                    // just added.
-                    tabControl_Content.SelectedIndex = new_tabs[new_tabs.Length - 1].Project_index_number;
+                    tabControl_Content.SelectedIndex = ATHP_project_container.Project_index_number;
                     // A first tab is selected as it is added, so the set above may not show its files.
                     TabSelected();
                     checkedListBox_OpenedProjects.SelectedIndex = tabControl_Content.SelectedIndex;

@@ -772,9 +772,7 @@ namespace Active_Converter
 							Globals.tab_linkedlist.AddLast(new_tab);
 							
 							//assign active tab index
-							Globals.tab_info[] active_tab_index_holder_copy = new Globals.tab_info[Globals.tab_linkedlist.Count];
-							Globals.tab_linkedlist.CopyTo(active_tab_index_holder_copy, 0);
-							tabControl_Content.SelectedIndex = active_tab_index_holder_copy[active_tab_index_holder_copy.Length-1].Project_index_number;
+							tabControl_Content.SelectedIndex = new_tab.Project_index_number;
 							// A first tab is selected as it is added, so the set above may not show its files.
 							TabSelected();
 						}

@@ -1296,13 +1296,7 @@ namespace Active_Converter {
 
 
 
-				old_array_1 = new Globals.tab_info[Globals.tab_linkedlist.Count];
-			Globals.tab_linkedlist.CopyTo(old_array_1, 0);
-
-
-
-
-				tabControl_Content.SelectedIndex = old_array_1[old_array_1.Length - 1].Project_index_number;
+				tabControl_Content.SelectedIndex = TabInfoStruct.Project_index_number;
 				// A first tab is selected as it is added, so the set above may not show its files.
 				TabSelected();
 
